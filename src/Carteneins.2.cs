@@ -226,27 +226,27 @@ public partial class Carteneins : MonoBehaviour
                 // vtagg and b are read only after Random1 has been given the Staple1 component, so
                 // they reflect whatever that call left on it.
                 Random1(randomobjekt.GetComponent<Staple1>());
-                // Only the tags "eins" to "vier" are recorded, each into its own field. Any other
+                // Only the slot tags "1" to "4" are recorded, each into its own field. Any other
                 // tag leaves heins to hvier holding the values from earlier draws, and those
                 // values still take part in the ojoker comparison below.
-                if (randomobjekt.GetComponent<Staple1>().vtagg == "eins" || randomobjekt.GetComponent<Staple1>().vtagg == "zwei")
+                if (randomobjekt.GetComponent<Staple1>().vtagg == "1" || randomobjekt.GetComponent<Staple1>().vtagg == "2")
                 {
-                    if (randomobjekt.GetComponent<Staple1>().vtagg == "eins")
+                    if (randomobjekt.GetComponent<Staple1>().vtagg == "1")
                     {
                         heins = randomobjekt.GetComponent<Staple1>().b;
                     }
-                    if (randomobjekt.GetComponent<Staple1>().vtagg == "zwei")
+                    if (randomobjekt.GetComponent<Staple1>().vtagg == "2")
                     {
                         hzwei = randomobjekt.GetComponent<Staple1>().b;
                     }
                 }
-                if (randomobjekt.GetComponent<Staple1>().vtagg == "drei" || randomobjekt.GetComponent<Staple1>().vtagg == "vier")
+                if (randomobjekt.GetComponent<Staple1>().vtagg == "3" || randomobjekt.GetComponent<Staple1>().vtagg == "4")
                 {
-                    if (randomobjekt.GetComponent<Staple1>().vtagg == "drei")
+                    if (randomobjekt.GetComponent<Staple1>().vtagg == "3")
                     {
                         hdrei = randomobjekt.GetComponent<Staple1>().b;
                     }
-                    if (randomobjekt.GetComponent<Staple1>().vtagg == "vier")
+                    if (randomobjekt.GetComponent<Staple1>().vtagg == "4")
                     {
                         hvier = randomobjekt.GetComponent<Staple1>().b;
                     }
@@ -421,31 +421,31 @@ public partial class Carteneins : MonoBehaviour
                                                                                                         return;
                                                                                                     }
                                                                                                 }
-                                                                                                else if (!bzwei && !bdrei && !bvier && !bfünf && bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
+                                                                                                else if (!bzwei && !bdrei && !bvier && !bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                                 {
                                                                                                     oe();
                                                                                                     return;
                                                                                                 }
                                                                                             }
-                                                                                            else if (!bdrei && !bvier && !bfünf && bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
+                                                                                            else if (!bdrei && !bvier && !bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                             {
                                                                                                 oe();
                                                                                                 return;
                                                                                             }
                                                                                         }
-                                                                                        else if (!bvier && !bfünf && bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
+                                                                                        else if (!bvier && !bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                         {
                                                                                             oe();
                                                                                             return;
                                                                                         }
                                                                                     }
-                                                                                    else if (!bfünf && bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
+                                                                                    else if (!bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                     {
                                                                                         oe();
                                                                                         return;
                                                                                     }
                                                                                 }
-                                                                                else if (bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
+                                                                                else if (!bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                 {
                                                                                     oe();
                                                                                     return;
@@ -702,31 +702,31 @@ public partial class Carteneins : MonoBehaviour
                                                                                                         return;
                                                                                                     }
                                                                                                 }
-                                                                                                else if (!bzwei && !bdrei && !bvier && !bfünf && bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
+                                                                                                else if (!bzwei && !bdrei && !bvier && !bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                                 {
                                                                                                     oe();
                                                                                                     return;
                                                                                                 }
                                                                                             }
-                                                                                            else if (!bdrei && !bvier && !bfünf && bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
+                                                                                            else if (!bdrei && !bvier && !bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                             {
                                                                                                 oe();
                                                                                                 return;
                                                                                             }
                                                                                         }
-                                                                                        else if (!bvier && !bfünf && bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
+                                                                                        else if (!bvier && !bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                         {
                                                                                             oe();
                                                                                             return;
                                                                                         }
                                                                                     }
-                                                                                    else if (!bfünf && bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
+                                                                                    else if (!bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                     {
                                                                                         oe();
                                                                                         return;
                                                                                     }
                                                                                 }
-                                                                                else if (bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
+                                                                                else if (!bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                 {
                                                                                     oe();
                                                                                     return;

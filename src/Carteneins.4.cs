@@ -370,11 +370,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bneunzen = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bneunzen = false;
                             }
@@ -556,11 +556,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bachtzen = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bachtzen = false;
                             }
@@ -743,11 +743,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bsiebzen = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bsiebzen = false;
                             }
@@ -929,11 +929,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bsechszen = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bsechszen = false;
                             }
@@ -1115,11 +1115,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bfünfzen = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bfünfzen = false;
                             }
@@ -1301,11 +1301,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bvierzen = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bvierzen = false;
                             }
@@ -1486,11 +1486,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bdreizen = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bdreizen = false;
                             }
@@ -1671,11 +1671,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bzwölf = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bzwölf = false;
                             }
@@ -1855,11 +1855,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 belf = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 belf = false;
                             }
@@ -2039,11 +2039,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bzen = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bzen = false;
                             }
@@ -2225,11 +2225,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bneun = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bneun = false;
                             }
@@ -2408,11 +2408,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bacht = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bacht = false;
                             }
@@ -2593,11 +2593,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bsieben = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bsieben = false;
                             }
@@ -2777,11 +2777,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bsechs = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bsechs = false;
                             }
@@ -2962,11 +2962,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bfünf = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bfünf = false;
                             }
@@ -3146,11 +3146,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bvier = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bvier = false;
                             }
@@ -3211,22 +3211,22 @@ public partial class Carteneins : MonoBehaviour
                         {
                             if (endo.CompareTag("2r") == true && zweir == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                             if (endo.CompareTag("2b") == true && zweib == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                         }
                         if (endo.CompareTag("3r") == true || endo.CompareTag("3b") == true)
                         {
                             if (endo.CompareTag("3r") == true && dr == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                             if (endo.CompareTag("3b") == true && db == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                         }
                     }
@@ -3236,22 +3236,22 @@ public partial class Carteneins : MonoBehaviour
                         {
                             if (endo.CompareTag("4r") == true && vr == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                             if (endo.CompareTag("4b") == true && vb == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                         }
                         if (endo.CompareTag("5r") == true || endo.CompareTag("5b") == true)
                         {
                             if (endo.CompareTag("5r") == true && fr == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                             if (endo.CompareTag("5b") == true && fb == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                         }
                     }
@@ -3264,22 +3264,22 @@ public partial class Carteneins : MonoBehaviour
                         {
                             if (endo.CompareTag("6r") == true && sechsr == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                             if (endo.CompareTag("6b") == true && sechsb == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                         }
                         if (endo.CompareTag("7r") == true || endo.CompareTag("7b") == true)
                         {
                             if (endo.CompareTag("7r") == true && sr == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                             if (endo.CompareTag("7b") == true && sb == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                         }
                     }
@@ -3289,22 +3289,22 @@ public partial class Carteneins : MonoBehaviour
                         {
                             if (endo.CompareTag("8r") == true && achtr == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                             if (endo.CompareTag("8b") == true && achtb == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                         }
                         if (endo.CompareTag("9r") == true || endo.CompareTag("9b") == true)
                         {
                             if (endo.CompareTag("9r") == true && nr == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                             if (endo.CompareTag("9b") == true && nb == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                         }
                     }
@@ -3320,22 +3320,22 @@ public partial class Carteneins : MonoBehaviour
                         {
                             if (endo.CompareTag("10r") == true && zr == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                             if (endo.CompareTag("10b") == true && zb == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                         }
                     }
@@ -3345,22 +3345,22 @@ public partial class Carteneins : MonoBehaviour
                         {
                             if (endo.CompareTag("qr") == true && qr == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                             if (endo.CompareTag("qb") == true && qb == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                         }
                         if (endo.CompareTag("kr") == true || endo.CompareTag("kb") == true)
                         {
                             if (endo.CompareTag("kr") == true && kr == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                             if (endo.CompareTag("kb") == true && kb == 0)
                             {
-                                bvier = false;
+                                bdrei = false;
                             }
                         }
                     }
@@ -3369,11 +3369,11 @@ public partial class Carteneins : MonoBehaviour
                 {
                     if (endo.CompareTag("ar") == true && ar == 0)
                     {
-                        bvier = false;
+                        bdrei = false;
                     }
                     if (endo.CompareTag("ab") == true && ab == 0)
                     {
-                        bvier = false;
+                        bdrei = false;
                     }
                 }
             }
@@ -3513,11 +3513,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 bzwei = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 bzwei = false;
                             }
@@ -3698,11 +3698,11 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (endo.CompareTag("jr") == true || endo.CompareTag("jb") == true)
                         {
-                            if (zwanzig.CompareTag("jr") == true && jr == 0)
+                            if (endo.CompareTag("jr") == true && jr == 0)
                             {
                                 beins = false;
                             }
-                            if (zwanzig.CompareTag("jb") == true && jb == 0)
+                            if (endo.CompareTag("jb") == true && jb == 0)
                             {
                                 beins = false;
                             }

@@ -150,9 +150,7 @@ public partial class Carteneins : MonoBehaviour
                     {
                         if (randomNummer == 7)
                         {
-                            // This kind compares its counter with 1 rather than amount, so it is
-                            // dealt while any copy is left, whatever amount is.
-                            if (jr >= 1)
+                            if (jr >= amount)
                             {
                                 jr = jr - 1;
                                 staple.b = ojr;
@@ -434,8 +432,7 @@ public partial class Carteneins : MonoBehaviour
                         }
                         if (randomNummer == 22)
                         {
-                            // Like kind 7, this kind compares with 1 rather than amount.
-                            if (vb >= 1)
+                            if (vb >= amount)
                             {
                                 vb = vb - 1;
                                 staple.b = ovb;
@@ -529,4 +526,206 @@ public partial class Carteneins : MonoBehaviour
         }
     }
     
+    /// <summary>
+    /// Deals one card into the given hand slot. It draws a kind from 1 to 27: 1 to 26 are the kinds
+    /// of Random in the same order, and 27 is the joker. A kind is taken while its counter is at
+    /// least 1. Then one copy is taken from it and its object is placed in staple.b. Otherwise the
+    /// method calls itself again with the same staple.
+    /// </summary>
+    void Random1(Staple1 staple)
+    {
+        randomNummer = UnityEngine.Random.Range(1, 28);
+
+        if (randomNummer == 1 && ar >= 1)
+        {
+            ar = ar - 1;
+            staple.b = oar;
+            print("richtig ar");
+            return;
+        }
+        if (randomNummer == 2 && ab >= 1)
+        {
+            ab = ab - 1;
+            staple.b = oab;
+            print("richtig ab");
+            return;
+        }
+        if (randomNummer == 3 && kr >= 1)
+        {
+            kr = kr - 1;
+            staple.b = okr;
+            print("richtig kr");
+            return;
+        }
+        if (randomNummer == 4 && kb >= 1)
+        {
+            kb = kb - 1;
+            staple.b = okb;
+            print("richtig kb");
+            return;
+        }
+        if (randomNummer == 5 && qr >= 1)
+        {
+            qr = qr - 1;
+            staple.b = oqr;
+            print("richtig qr");
+            return;
+        }
+        if (randomNummer == 6 && qb >= 1)
+        {
+            qb = qb - 1;
+            staple.b = oqb;
+            print("richtig qb");
+            return;
+        }
+        if (randomNummer == 7 && jr >= 1)
+        {
+            jr = jr - 1;
+            staple.b = ojr;
+            print("richtig jr");
+            return;
+        }
+        if (randomNummer == 8 && jb >= 1)
+        {
+            jb = jb - 1;
+            staple.b = ojb;
+            print("richtig jb");
+            return;
+        }
+        if (randomNummer == 9 && zr >= 1)
+        {
+            zr = zr - 1;
+            staple.b = ozr;
+            print("richtig zr");
+            return;
+        }
+        if (randomNummer == 10 && zb >= 1)
+        {
+            zb = zb - 1;
+            staple.b = ozb;
+            print("richtig zb");
+            return;
+        }
+        if (randomNummer == 11 && nr >= 1)
+        {
+            nr = nr - 1;
+            staple.b = onr;
+            print("richtig nr");
+            return;
+        }
+        if (randomNummer == 12 && nb >= 1)
+        {
+            nb = nb - 1;
+            staple.b = onb;
+            print("richtig nb");
+            return;
+        }
+        if (randomNummer == 13 && achtr >= 1)
+        {
+            achtr = achtr - 1;
+            staple.b = oachtr;
+            print("richtig achtr");
+            return;
+        }
+        if (randomNummer == 14 && achtb >= 1)
+        {
+            achtb = achtb - 1;
+            staple.b = oachtb;
+            print("richtig achtb");
+            return;
+        }
+        if (randomNummer == 15 && sr >= 1)
+        {
+            sr = sr - 1;
+            staple.b = osr;
+            print("richtig sr");
+            return;
+        }
+        if (randomNummer == 16 && sb >= 1)
+        {
+            sb = sb - 1;
+            staple.b = osb;
+            print("richtig sb");
+            return;
+        }
+        if (randomNummer == 17 && sechsr >= 1)
+        {
+            sechsr = sechsr - 1;
+            staple.b = osechsr;
+            print("richtig sechsr");
+            return;
+        }
+        if (randomNummer == 18 && sechsb >= 1)
+        {
+            sechsb = sechsb - 1;
+            staple.b = osechsb;
+            print("richtig sechsb");
+            return;
+        }
+        if (randomNummer == 19 && fr >= 1)
+        {
+            fr = fr - 1;
+            staple.b = ofr;
+            print("richtig fr");
+            return;
+        }
+        if (randomNummer == 20 && fb >= 1)
+        {
+            fb = fb - 1;
+            staple.b = ofb;
+            print("richtig fb");
+            return;
+        }
+        if (randomNummer == 21 && vr >= 1)
+        {
+            vr = vr - 1;
+            staple.b = ovr;
+            print("richtig vr");
+            return;
+        }
+        if (randomNummer == 22 && vb >= 1)
+        {
+            vb = vb - 1;
+            staple.b = ovb;
+            print("richtig vb");
+            return;
+        }
+        if (randomNummer == 23 && dr >= 1)
+        {
+            dr = dr - 1;
+            staple.b = odr;
+            print("richtig dr");
+            return;
+        }
+        if (randomNummer == 24 && db >= 1)
+        {
+            db = db - 1;
+            staple.b = odb;
+            print("richtig db");
+            return;
+        }
+        if (randomNummer == 25 && zweir >= 1)
+        {
+            zweir = zweir - 1;
+            staple.b = ozweir;
+            print("richtig zweir");
+            return;
+        }
+        if (randomNummer == 26 && zweib >= 1)
+        {
+            zweib = zweib - 1;
+            staple.b = ozweib;
+            print("richtig zweib");
+            return;
+        }
+        if (randomNummer == 27 && joker >= 1)
+        {
+            joker = joker - 1;
+            staple.b = ojoker;
+            print("richtig joker");
+            return;
+        }
+        print("random");
+        Random1(staple);
+    }
 }
