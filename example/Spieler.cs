@@ -39,9 +39,10 @@ public static class Spieler
         if (szene == 1)
         {
             Cards karte = teile.Length > 1 ? Object.FindObjectsOfType<Cards>().FirstOrDefault(cards => cards.vtagg == teile[1]) : null;
-            if (zug == "play" && teile.Length == 3 && karte != null && int.TryParse(teile[2], out int nummer) && nummer >= 1 && nummer <= Object.FindObjectsOfType<Cartenviermethode>().Length)
+            Cartenviermethode[] tisch = Object.FindObjectsOfType<Cartenviermethode>();
+            if (zug == "play" && teile.Length == 3 && karte != null && int.TryParse(teile[2], out int nummer) && nummer >= 1 && nummer <= tisch.Length)
             {
-                return Ablegen(karte, Object.FindObjectsOfType<Cartenviermethode>()[nummer - 1].gameObject);
+                return Ablegen(karte, tisch[nummer - 1].gameObject);
             }
             if (zug == "discard" && teile.Length == 2 && karte != null)
             {
