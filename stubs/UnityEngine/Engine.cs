@@ -59,6 +59,7 @@ namespace UnityEngine
             {
                 objects.Remove(gone);
                 components.RemoveAll(component => component.gameObject == gone);
+                started.RemoveWhere(component => component.gameObject == gone);
             }
             destroyed.Clear();
             if (requested >= 0)
