@@ -39,9 +39,9 @@ public class Cards : MonoBehaviour
 
     void OnCollisionStay2D(Collision2D collision)
     {
-        // A card tagged joker counts as a match on any collision. Other cards need the touched
-        // object to share their own tag.
-        if (collision.gameObject.CompareTag(tagg)|| (this.gameObject.CompareTag("joker")&& !this.gameObject.CompareTag("staple")))
+        // A card tagged joker counts as a match on any collision but the deck's. Other cards need
+        // the touched object to share their own tag.
+        if (collision.gameObject.CompareTag(tagg)|| (this.gameObject.CompareTag("joker")&& !collision.gameObject.CompareTag("staple")))
         {
             ablage = false;
             objekt = collision.gameObject;
@@ -113,8 +113,8 @@ public class Cards : MonoBehaviour
         {
             // Scales screen pixels against an 800 by 480 reference. A 960-wide screen gives a
             // divisor of 2, so mouse x 480 becomes 240.
-            double heigth = Screen.currentResolution.height / 800;
-            double width = Screen.currentResolution.width / 480;
+            double heigth = Screen.currentResolution.height / 800.0;
+            double width = Screen.currentResolution.width / 480.0;
             double dragx = Input.mousePosition.x / width;
             double dragy = Input.mousePosition.y / heigth;
 

@@ -6,10 +6,15 @@ public partial class Carteneins : MonoBehaviour
     /// Deals one card onto the given pile. It draws a kind from 1 to 26. Each kind has its own
     /// counter and its own object field. A kind is accepted only when its counter is at least
     /// amount. Then one copy is taken from it and its object is placed in staple.b. Otherwise the
-    /// method calls itself again with the same staple and amount.
+    /// method calls itself again with the same staple and amount. When no kind has amount copies
+    /// left, it deals nothing and staple.b stays as it is.
     /// </summary>
     void Random(Staple staple, int amount)
     {
+        if (ar < amount && ab < amount && kr < amount && kb < amount && qr < amount && qb < amount && jr < amount && jb < amount && zr < amount && zb < amount && nr < amount && nb < amount && achtr < amount && achtb < amount && sr < amount && sb < amount && sechsr < amount && sechsb < amount && fr < amount && fb < amount && vr < amount && vb < amount && dr < amount && db < amount && zweir < amount && zweib < amount)
+        {
+            return;
+        }
         // The int overload of UnityEngine.Random.Range excludes its upper bound, so the result
         // runs from 1 to 26, one value per card kind. The full name is needed because this method
         // is itself called Random, and that name would otherwise hide the UnityEngine class.
@@ -46,9 +51,9 @@ public partial class Carteneins : MonoBehaviour
                             {
                                 print("random");
                                 // A redraw recurses instead of looping. Every rejected draw adds
-                                // one stack frame. The recursion ends only when some drawn kind
-                                // has a counter of at least amount. If no counter ever reaches
-                                // amount, nothing stops it.
+                                // one stack frame. The recursion ends when some drawn kind has a
+                                // counter of at least amount; the check at the top makes sure
+                                // that one has.
                                 Random(staple, amount);
                                 // This return matters because the nested call has already dealt a
                                 // card. Without it, control would fall through to the checks below
@@ -530,10 +535,14 @@ public partial class Carteneins : MonoBehaviour
     /// Deals one card into the given hand slot. It draws a kind from 1 to 27: 1 to 26 are the kinds
     /// of Random in the same order, and 27 is the joker. A kind is taken while its counter is at
     /// least 1. Then one copy is taken from it and its object is placed in staple.b. Otherwise the
-    /// method calls itself again with the same staple.
+    /// method calls itself again with the same staple. When every counter is 0, it deals nothing.
     /// </summary>
     void Random1(Staple1 staple)
     {
+        if (ar + ab + kr + kb + qr + qb + jr + jb + zr + zb + nr + nb + achtr + achtb + sr + sb + sechsr + sechsb + fr + fb + vr + vb + dr + db + zweir + zweib + joker == 0)
+        {
+            return;
+        }
         randomNummer = UnityEngine.Random.Range(1, 28);
 
         if (randomNummer == 1 && ar >= 1)

@@ -32,11 +32,11 @@ public class Staple : MonoBehaviour
         if (a == true)
         {
             // If b is left unset, this throws, and the slot is never destroyed.
-            Instantiate(b,
+            GameObject karte = Instantiate(b,
             c,
             Quaternion.Euler(0f, 0f, 0f));
             a = false;
-            b.GetComponent<Cartenviermethode>().vtagg = this.gameObject.tag;
+            karte.GetComponent<Cartenviermethode>().vtagg = this.gameObject.tag;
             GameObject.FindGameObjectWithTag("staple").GetComponent<Carteneins>().z = b;
             
             // Tags 17 to 24 and tags 5 to 16 only write the same "+1 oben" log line. Nothing in

@@ -43,8 +43,8 @@ public class startScreenskipt : MonoBehaviour
     private void Start()
     {
         // The integer overload of Random.Range excludes its upper bound, so a is always between 1
-        // and 25 inclusive.
-        int a = Random.Range(1, 26);
+        // and 26 inclusive.
+        int a = Random.Range(1, 27);
         // Keeps the placeholder's x and y but sets z to -1, which puts the card slightly in front
         // of the start screen at z = 0. For example, a placeholder at (3, 2, 0) spawns the card at
         // (3, 2, -1).
@@ -105,7 +105,7 @@ public class startScreenskipt : MonoBehaviour
         }
         if (a == 8)
         {
-            GameObject instance = Instantiate(ofb, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(ozweir, vector, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }

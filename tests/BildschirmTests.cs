@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -24,6 +25,16 @@ public class BildschirmTests
         Spiel.Starten(0);
         Spieler.Ziehen("shop");
         Assert.Equal(2, SceneManager.GetActiveScene().buildIndex);
+
+        // Every one of the 26 kinds shows up on the start screen.
+        string[] karten = Enumerable.Range(0, 300).Select(seed =>
+        {
+            UnityEngine.Random.InitState(seed);
+            Szenen.Starten(0);
+            Engine.Frame();
+            return Assert.Single(Object.FindObjectsOfType<SpriteRenderer>()).sprite.name;
+        }).Distinct().ToArray();
+        Assert.Equal(Szenen.Tags.OrderBy(tag => tag), karten.OrderBy(tag => tag));
     }
 
     [Fact]

@@ -31,6 +31,7 @@ public class SpielTests
 
         Assert.Equal(new[] { "1", "2", "3", "4" }, Spiel.Hand.Select(karte => karte.vtagg));
         Assert.Equal(platz24, Assert.Single(Spiel.Tisch).transform.position);
+        Assert.Equal("24", Spiel.Tisch[0].vtagg);
         Assert.Equal("rest: 82", Spiel.Rest());
     }
 
@@ -69,6 +70,15 @@ public class SpielTests
         Spiel.StartenBis(() => Spiel.Hand.Any(karte => karte.CompareTag("joker")) && !Spiel.Hand.Any(karte => karte.CompareTag(Spiel.Tisch[0].gameObject.tag)));
         Cards joker = Spiel.Hand.First(karte => karte.CompareTag("joker"));
 
+        string log = Spiel.Log(() =>
+        {
+            joker.gameObject.SendMessage("OnMouseDown");
+            joker.gameObject.SendMessage("OnCollisionStay2D", new Collision2D(Spiel.Stapel.gameObject));
+            joker.gameObject.SendMessage("OnMouseUp");
+        });
+        Assert.DoesNotContain("in Cards.OnMouseUp", log);
+        Assert.Contains(joker, Spiel.Hand);
+
         Spieler.Ziehen("play " + joker.vtagg + " 1");
 
         Assert.Equal(100, Spiel.Punkte());
@@ -91,6 +101,15 @@ public class SpielTests
             Assert.Equal(0, Spiel.Punkte());
             Assert.Equal("rest: 82", Spiel.Rest());
         }
+
+        // On a screen smaller than 480 by 800 the card still follows the mouse.
+        Screen.currentResolution = new Resolution { width = 240, height = 400 };
+        karte.gameObject.SendMessage("OnMouseDown");
+        Input.mousePosition = new Vector3(100, 150, 0);
+        Engine.Frame();
+        Screen.SetResolution(480, 800, true);
+        Assert.Equal(new Vector3(200, 300, -2), karte.transform.position);
+        karte.gameObject.SendMessage("OnMouseUp");
     }
 
     [Fact]

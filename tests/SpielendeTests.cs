@@ -133,5 +133,15 @@ public class SpielendeTests
             Spiel.Aufrufen(stapel, "Random", platz, 2);
             Assert.Same(stapel.oar, platz.b);
         }
+
+        // No kind has amount copies left, or none at all: nothing is dealt.
+        Spiel.Aufrufen(stapel, "Random", platz, 2);
+        Assert.Same(stapel.oar, platz.b);
+        Assert.Equal(1, stapel.ar);
+        Spiel.Leeren();
+        Staple1 hand = Spiel.Hand[0].nächstekarte.GetComponent<Staple1>();
+        hand.b = null;
+        Spiel.Aufrufen(stapel, "Random1", hand);
+        Assert.Null(hand.b);
     }
 }
