@@ -113,10 +113,10 @@ public class Cards : MonoBehaviour
         {
             // Scales screen pixels against an 800 by 480 reference. A 960-wide screen gives a
             // divisor of 2, so mouse x 480 becomes 240.
-            double heigth = Screen.currentResolution.height / 800.0;
+            double height = Screen.currentResolution.height / 800.0;
             double width = Screen.currentResolution.width / 480.0;
             double dragx = Input.mousePosition.x / width;
-            double dragy = Input.mousePosition.y / heigth;
+            double dragy = Input.mousePosition.y / height;
 
             // z of -2 keeps the dragged card in front.
             Vector3 mousePos = new Vector3((float)dragx, (float)dragy, -2);

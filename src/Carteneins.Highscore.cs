@@ -9,12 +9,12 @@ public partial class Carteneins : MonoBehaviour
     /// Places the game-over panel and writes the score line; the headline compares against
     /// Highscore1 only, so a score that only enters second or third place still shows "Game Over".
     /// </summary>
-    void oe()
+    void Endbildschirm()
     {
-        GameObject doorn = GameObject.FindGameObjectWithTag("end");
-        doorn.GetComponent<RectTransform>().position = new Vector3(240, 400, -5);
-        GameObject f2 = GameObject.FindGameObjectWithTag("scores");
-        f2.GetComponent<Text>().text = "Score:" + GameObject.FindGameObjectWithTag("text").GetComponent<scoretext>().a.ToString();
+        GameObject endpanel = GameObject.FindGameObjectWithTag("end");
+        endpanel.GetComponent<RectTransform>().position = new Vector3(240, 400, -5);
+        GameObject scores = GameObject.FindGameObjectWithTag("scores");
+        scores.GetComponent<Text>().text = "Score:" + GameObject.FindGameObjectWithTag("text").GetComponent<scoretext>().a.ToString();
         // Strictly greater: tying the best score does not count as a new highscore.
         if(GameObject.FindGameObjectWithTag("text").GetComponent<scoretext>().a > PlayerPrefs.GetInt("Highscore1"))
         {

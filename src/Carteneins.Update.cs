@@ -213,15 +213,15 @@ public partial class Carteneins : MonoBehaviour
         // The remaining count is the sum of all 27 per-card counters, jokers included. For
         // example, 3 in ar, 2 in kb and 1 joker give 6. This total decides below whether a card is
         // drawn or the empty-stack branch runs.
-        staple = ar + ab + kr + kb + qr + qb + jb + jr + zr + zb + nr + nb + achtb + achtr + sr + sb + sechsb + sechsr + fr + fb + vr + vb + dr + db + zweib + zweir + joker; 
+        rest = ar + ab + kr + kb + qr + qb + jb + jr + zr + zb + nr + nb + achtb + achtr + sr + sb + sechsb + sechsr + fr + fb + vr + vb + dr + db + zweib + zweir + joker; 
         // The counter label shows the same total, for example "rest: 6". text must carry a UI Text
         // component.
-        text.GetComponent<Text>().text = "rest: " + staple;
+        text.GetComponent<Text>().text = "rest: " + rest;
         if (GameObject.FindGameObjectWithTag("zufall").CompareTag(randomobjekt.tag))
         {
             // A card is drawn only while the total is at least 1. A total of 0 goes to the
             // empty-stack branch, and a negative total runs neither branch.
-            if (staple >= 1)
+            if (rest >= 1)
             {
                 // vtagg and b are read only after Random1 has been given the Staple1 component, so
                 // they reflect whatever that call left on it.
@@ -258,7 +258,7 @@ public partial class Carteneins : MonoBehaviour
                 Instantiate(zug, gameObject.transform.position, Quaternion.Euler(0, 0, 0));
                 // The end checks are gated on two things. The joker count must be zero, and none
                 // of the four values recorded from drawn cards may equal ojoker. If any one of
-                // them matches, no Ende, Endezwei or oe() call happens this frame.
+                // them matches, no Ende, Endezwei or Endbildschirm() call happens this frame.
                 if (joker == 0 && heins != ojoker && hzwei != ojoker && hdrei != ojoker && hvier != ojoker)
                 {
                     // A slot is passed to Ende only when both its b flag and its bnum flag are
@@ -351,7 +351,7 @@ public partial class Carteneins : MonoBehaviour
                     // eins, and logs "ende +1" once per filled slot in that run. The chain stops
                     // at the first slot whose bnum flag is not set. That level's else-if then
                     // checks whether the b flags of every slot filled so far are clear. If they
-                    // are, oe() runs and Update returns. If bnumzwanzig is not set, nothing in the
+                    // are, Endbildschirm() runs and Update returns. If bnumzwanzig is not set, nothing in the
                     // chain runs.
                     if (bnumzwanzig)
                     {
@@ -412,114 +412,114 @@ public partial class Carteneins : MonoBehaviour
                                                                                                 Debug.Log("ende +1");
                                                                                                 if (bnumzwanzig && bnumneunzen && bnumachtzen && bnumsiebzen && bnumsechszen && bnumfünfzen && bnumvierzen && bnumdreizen && bnumzwölf && bnumelf && bnumzen && bnumneun && bnumacht && bnumsieben && bnumsechs && bnumfünf && bnumvier && bnumdrei && bnumzwei && bnumeins)
                                                                                                 {
-                                                                                                    // All twenty slots are filled here. oe() runs only
+                                                                                                    // All twenty slots are filled here. Endbildschirm() runs only
                                                                                                     // when none of the twenty b flags is still set. If
                                                                                                     // any one is set, the frame simply ends.
                                                                                                     if (!beins && !bzwei && !bdrei && !bvier && !bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                                     {
-                                                                                                        oe();
+                                                                                                        Endbildschirm();
                                                                                                         return;
                                                                                                     }
                                                                                                 }
                                                                                                 else if (!bzwei && !bdrei && !bvier && !bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                                 {
-                                                                                                    oe();
+                                                                                                    Endbildschirm();
                                                                                                     return;
                                                                                                 }
                                                                                             }
                                                                                             else if (!bdrei && !bvier && !bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                             {
-                                                                                                oe();
+                                                                                                Endbildschirm();
                                                                                                 return;
                                                                                             }
                                                                                         }
                                                                                         else if (!bvier && !bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                         {
-                                                                                            oe();
+                                                                                            Endbildschirm();
                                                                                             return;
                                                                                         }
                                                                                     }
                                                                                     else if (!bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                     {
-                                                                                        oe();
+                                                                                        Endbildschirm();
                                                                                         return;
                                                                                     }
                                                                                 }
                                                                                 else if (!bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                 {
-                                                                                    oe();
+                                                                                    Endbildschirm();
                                                                                     return;
                                                                                 }
                                                                             }
                                                                             else if (!bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                             {
-                                                                                oe();
+                                                                                Endbildschirm();
                                                                                 return;
                                                                             }
                                                                         }
                                                                         else if (!bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                         {
-                                                                            oe();
+                                                                            Endbildschirm();
                                                                             return;
                                                                         }
                                                                     }
                                                                     else if (!bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                     {
-                                                                        oe();
+                                                                        Endbildschirm();
                                                                         return;
                                                                     }
                                                                 }
                                                                 else if (!bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                 {
-                                                                    oe();
+                                                                    Endbildschirm();
                                                                     return;
                                                                 }
                                                             }
                                                             else if (!belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                             {
-                                                                oe();
+                                                                Endbildschirm();
                                                                 return;
                                                             }
                                                         }
                                                         else if (!bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                         {
-                                                            oe();
+                                                            Endbildschirm();
                                                             return;
                                                         }
                                                     }
                                                     else if (!bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                     {
-                                                        oe();
+                                                        Endbildschirm();
                                                         return;
                                                     }
                                                 }
                                                 else if (!bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                 {
-                                                    oe();
+                                                    Endbildschirm();
                                                     return;
                                                 }
                                             }
                                             else if (!bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                             {
-                                                oe();
+                                                Endbildschirm();
                                                 return;
                                             }
                                         }
                                         else if (!bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                         {
-                                            oe();
+                                            Endbildschirm();
                                             return;
                                         }
                                     }
                                     else if (!bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                     {
-                                        oe();
+                                        Endbildschirm();
                                         return;
                                     }
                                 }
                                 else if (!bachtzen && !bneunzen && !bzwanzig)
                                 {
-                                    oe();
+                                    Endbildschirm();
                                     return;
                                 }
                             }
@@ -528,21 +528,21 @@ public partial class Carteneins : MonoBehaviour
                                 // This runs when zwanzig and neunzen are filled but achtzen is
                                 // not, and neither of their b flags is set. The pattern continues
                                 // one slot deeper at each enclosing level.
-                                oe();
+                                Endbildschirm();
                                 return;
                             }
                         }
                         else if (!bzwanzig)
                         {
                             // This runs when zwanzig is filled but neunzen is not, and bzwanzig is
-                            // clear. It is the shortest filled run that can reach oe().
-                            oe();
+                            // clear. It is the shortest filled run that can reach Endbildschirm().
+                            Endbildschirm();
                             return;
                         }
                     }
                 }
             }
-            else if (staple == 0)
+            else if (rest == 0)
             {
                 // When the stack is empty, this object's sprite is set to sto on every frame, and
                 // no card is drawn.
@@ -698,121 +698,121 @@ public partial class Carteneins : MonoBehaviour
                                                                                                 {
                                                                                                     if (!beins && !bzwei && !bdrei && !bvier && !bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                                     {
-                                                                                                        oe();
+                                                                                                        Endbildschirm();
                                                                                                         return;
                                                                                                     }
                                                                                                 }
                                                                                                 else if (!bzwei && !bdrei && !bvier && !bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                                 {
-                                                                                                    oe();
+                                                                                                    Endbildschirm();
                                                                                                     return;
                                                                                                 }
                                                                                             }
                                                                                             else if (!bdrei && !bvier && !bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                             {
-                                                                                                oe();
+                                                                                                Endbildschirm();
                                                                                                 return;
                                                                                             }
                                                                                         }
                                                                                         else if (!bvier && !bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                         {
-                                                                                            oe();
+                                                                                            Endbildschirm();
                                                                                             return;
                                                                                         }
                                                                                     }
                                                                                     else if (!bfünf && !bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                     {
-                                                                                        oe();
+                                                                                        Endbildschirm();
                                                                                         return;
                                                                                     }
                                                                                 }
                                                                                 else if (!bsechs && !bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                                 {
-                                                                                    oe();
+                                                                                    Endbildschirm();
                                                                                     return;
                                                                                 }
                                                                             }
                                                                             else if (!bsieben && !bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                             {
-                                                                                oe();
+                                                                                Endbildschirm();
                                                                                 return;
                                                                             }
                                                                         }
                                                                         else if (!bacht && !bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                         {
-                                                                            oe();
+                                                                            Endbildschirm();
                                                                             return;
                                                                         }
                                                                     }
                                                                     else if (!bneun && !bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                     {
-                                                                        oe();
+                                                                        Endbildschirm();
                                                                         return;
                                                                     }
                                                                 }
                                                                 else if (!bzen && !belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                                 {
-                                                                    oe();
+                                                                    Endbildschirm();
                                                                     return;
                                                                 }
                                                             }
                                                             else if (!belf && !bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                             {
-                                                                oe();
+                                                                Endbildschirm();
                                                                 return;
                                                             }
                                                         }
                                                         else if (!bzwölf && !bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                         {
-                                                            oe();
+                                                            Endbildschirm();
                                                             return;
                                                         }
                                                     }
                                                     else if (!bdreizen && !bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                     {
-                                                        oe();
+                                                        Endbildschirm();
                                                         return;
                                                     }
                                                 }
                                                 else if (!bvierzen && !bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                                 {
-                                                    oe();
+                                                    Endbildschirm();
                                                     return;
                                                 }
                                             }
                                             else if (!bfünfzen && !bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                             {
-                                                oe();
+                                                Endbildschirm();
                                                 return;
                                             }
                                         }
                                         else if (!bsechszen && !bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                         {
-                                            oe();
+                                            Endbildschirm();
                                             return;
                                         }
                                     }
                                     else if (!bsiebzen && !bachtzen && !bneunzen && !bzwanzig)
                                     {
-                                        oe();
+                                        Endbildschirm();
                                         return;
                                     }
                                 }
                                 else if (!bachtzen && !bneunzen && !bzwanzig)
                                 {
-                                    oe();
+                                    Endbildschirm();
                                     return;
                                 }
                             }
                             else if (!bneunzen && !bzwanzig)
                             {
-                                oe();
+                                Endbildschirm();
                                 return;
                             }
                         }
                         else if (!bzwanzig)
                         {
-                            oe();
+                            Endbildschirm();
                         }
                     }
                 }

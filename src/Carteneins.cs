@@ -68,7 +68,7 @@ public partial class Carteneins : MonoBehaviour
 
     public GameObject text;
 
-    private int staple;
+    private int rest;
     private int randomNummer;
     private int nextscore;
     public bool next;

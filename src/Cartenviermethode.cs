@@ -6,15 +6,15 @@ public class Cartenviermethode : MonoBehaviour {
     public bool ifd;
     public GameObject karte;
     public int a = 1;
-    Vector3 ab;
+    Vector3 kartenPunkt;
     GameObject staple;
-    private float abc;
+    private float kartenX;
     public AudioClip clip;
     // Start is called before the first frame update
     void Start() {
-        ab = new Vector3(gameObject.transform.position.x + 5.5f, gameObject.transform.position.y, -6);
+        kartenPunkt = new Vector3(gameObject.transform.position.x + 5.5f, gameObject.transform.position.y, -6);
         staple = GameObject.FindGameObjectWithTag("staple");
-        abc = gameObject.transform.position.x + 5.5f;
+        kartenX = gameObject.transform.position.x + 5.5f;
     }
 
     // Update is called once per frame
@@ -26,11 +26,11 @@ public class Cartenviermethode : MonoBehaviour {
             a++;
             if (a == 2) {
                 AudioSource.PlayClipAtPoint(clip, gameObject.transform.position);
-                Instantiate(karte, ab, Quaternion.Euler(0, 0, 0));
+                Instantiate(karte, kartenPunkt, Quaternion.Euler(0, 0, 0));
                 // Cards step 4.5 to the right: x+5.5, then x+10, then x+14.5, with z of -6, -10
                 // and -15.
-                abc = abc + 4.5f;
-                ab = new Vector3(abc, gameObject.transform.position.y, -10);
+                kartenX = kartenX + 4.5f;
+                kartenPunkt = new Vector3(kartenX, gameObject.transform.position.y, -10);
                 Debug.Log("+1");
                 // Only the first card signals the staple object.
                 staple.GetComponent<Carteneins>().next = true;
@@ -38,9 +38,9 @@ public class Cartenviermethode : MonoBehaviour {
             }
             if (a == 3) {
                 AudioSource.PlayClipAtPoint(clip, gameObject.transform.position);
-                Instantiate(karte, ab, Quaternion.Euler(0, 0, 0));
-                abc = abc + 4.5f;
-                ab = new Vector3(abc, gameObject.transform.position.y, -15);
+                Instantiate(karte, kartenPunkt, Quaternion.Euler(0, 0, 0));
+                kartenX = kartenX + 4.5f;
+                kartenPunkt = new Vector3(kartenX, gameObject.transform.position.y, -15);
                 Debug.Log("+1");
                 GameObject.FindGameObjectWithTag("text").GetComponent<scoretext>().a = GameObject.FindGameObjectWithTag("text").GetComponent<scoretext>().a + 100;
             }
@@ -49,7 +49,7 @@ public class Cartenviermethode : MonoBehaviour {
 
                 gameObject.tag = "stop";
                 AudioSource.PlayClipAtPoint(clip, gameObject.transform.position);
-                Instantiate(karte, ab, Quaternion.Euler(0, 0, 0));
+                Instantiate(karte, kartenPunkt, Quaternion.Euler(0, 0, 0));
                 Debug.Log("+1");
                 GameObject.FindGameObjectWithTag("text").GetComponent<scoretext>().a = GameObject.FindGameObjectWithTag("text").GetComponent<scoretext>().a + 300;
             }

@@ -8,8 +8,8 @@ public class Staple : MonoBehaviour
 {
     public bool a;
     public GameObject b;
-    Vector2 c;
-    Carteneins abc;
+    Vector2 spawnPunkt;
+    Carteneins carteneins;
     
     //Unity Methoden
     #region
@@ -17,10 +17,10 @@ public class Staple : MonoBehaviour
     {
         // The position is taken once in Start. Moving the slot later does not change where its
         // card appears.
-        c = new Vector3(this.gameObject.transform.position.x, this.gameObject.transform.position.y, -22);
+        spawnPunkt = new Vector3(this.gameObject.transform.position.x, this.gameObject.transform.position.y, -22);
         // Exactly one object tagged "staple" with a Carteneins component must exist, or this
         // throws. If there are several, an arbitrary one is used.
-        abc = GameObject.FindGameObjectWithTag("staple").GetComponent<Carteneins>();
+        carteneins = GameObject.FindGameObjectWithTag("staple").GetComponent<Carteneins>();
     }
 
     // Update is called once per frame
@@ -33,7 +33,7 @@ public class Staple : MonoBehaviour
         {
             // If b is left unset, this throws, and the slot is never destroyed.
             GameObject karte = Instantiate(b,
-            c,
+            spawnPunkt,
             Quaternion.Euler(0f, 0f, 0f));
             a = false;
             karte.GetComponent<Cartenviermethode>().vtagg = this.gameObject.tag;

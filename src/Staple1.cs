@@ -38,7 +38,7 @@ public class Staple1 : MonoBehaviour
     [SerializeField] private GameObject db;
     [SerializeField] private GameObject zweir;
     [SerializeField] private GameObject zweib;
-    Carteneins abc;
+    Carteneins carteneins;
 
     public bool a;
     public GameObject b;
@@ -46,15 +46,15 @@ public class Staple1 : MonoBehaviour
     /// The slot tag that decides routing to Carteneins and that spawned cards carry.
     /// </summary>
     public string vtagg;
-    Vector3 c;
+    Vector3 spawnPunkt;
     //Void Methoden
     #region
 
     // Start is called before the first frame update
     void Start()
     {
-        c = new Vector3(this.gameObject.transform.position.x, this.gameObject.transform.position.y,-25);
-        abc = GameObject.FindGameObjectWithTag("staple").GetComponent<Carteneins>();
+        spawnPunkt = new Vector3(this.gameObject.transform.position.x, this.gameObject.transform.position.y,-25);
+        carteneins = GameObject.FindGameObjectWithTag("staple").GetComponent<Carteneins>();
         // A value already set, for example through a serialized field, is kept. Only an empty
         // string falls back to this object's own tag. This runs in Start, so a raise in the same
         // frame still sees the value from before.
@@ -73,7 +73,7 @@ public class Staple1 : MonoBehaviour
         {
             // Only slots "1" to "4" report here, into heins, hzwei, hdrei and hvier in that order.
             // Every other slot skips this and only spawns.
-            GameObject ablage = GameObject.FindGameObjectWithTag("staple");
+            GameObject staple = GameObject.FindGameObjectWithTag("staple");
             if (this.vtagg == "1"|| this.vtagg == "2" || this.vtagg == "3" || this.vtagg == "4")
             {
                if (this.vtagg == "1" || this.vtagg == "2")
@@ -82,11 +82,11 @@ public class Staple1 : MonoBehaviour
                     {
                         // This stores b before Ersatz runs. Carteneins therefore gets the prefab
                         // the slot was given, not the local replacement.
-                        ablage.GetComponent<Carteneins>().heins = this.b;
+                        staple.GetComponent<Carteneins>().heins = this.b;
                     }
                     if (this.vtagg == "2")
                     {
-                        ablage.GetComponent<Carteneins>().hzwei= this.b;
+                        staple.GetComponent<Carteneins>().hzwei= this.b;
                     }
                     
                 }
@@ -94,11 +94,11 @@ public class Staple1 : MonoBehaviour
                 {
                     if (this.vtagg == "3")
                     {
-                        ablage.GetComponent<Carteneins>().hdrei = this.b;
+                        staple.GetComponent<Carteneins>().hdrei = this.b;
                     }
                     if (this.vtagg == "4")
                     {
-                        ablage.GetComponent<Carteneins>().hvier = this.b;
+                        staple.GetComponent<Carteneins>().hvier = this.b;
                     }
                     
                 }
@@ -111,9 +111,9 @@ public class Staple1 : MonoBehaviour
             // b needs a Cards component, or this line throws.
             b.GetComponent<Cards>().vtagg = vtagg;
 
-            // Unlike Staple, c here is a Vector3, so z = -25 is kept.
+            // Unlike Staple, spawnPunkt here is a Vector3, so z = -25 is kept.
             Instantiate(b,
-            c,
+            spawnPunkt,
             Quaternion.Euler(0f, 0f, 0f));
             Debug.Log("spawn");
             Destroy(this.gameObject);

@@ -42,178 +42,178 @@ public class startScreenskipt : MonoBehaviour
     /// </summary>
     private void Start()
     {
-        // The integer overload of Random.Range excludes its upper bound, so a is always between 1
-        // and 26 inclusive.
-        int a = Random.Range(1, 27);
+        // The integer overload of Random.Range excludes its upper bound, so randomNummer is always
+        // between 1 and 26 inclusive.
+        int randomNummer = Random.Range(1, 27);
         // Keeps the placeholder's x and y but sets z to -1, which puts the card slightly in front
         // of the start screen at z = 0. For example, a placeholder at (3, 2, 0) spawns the card at
         // (3, 2, -1).
-        Vector3 vector = new Vector3(gameObject.transform.position.x, gameObject.transform.position.y, -1);
+        Vector3 spawnPunkt = new Vector3(gameObject.transform.position.x, gameObject.transform.position.y, -1);
         // Checks run top to bottom and each matched branch returns, so only the first branch that
         // matches a rolled value ever runs.
-        if (a == 1)
+        if (randomNummer == 1)
         {
             // Euler(0, 0, 0) is the identity rotation, so the card ignores the placeholder's own
             // rotation.
-            GameObject instance = Instantiate(ozweib, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(ozweib, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
               // Destroy only takes effect at the end of the frame, so the return below is what
               // stops the remaining checks from running.
               Destroy(gameObject);
             return;
         }
-        if (a == 1)
+        if (randomNummer == 1)
         {
-            GameObject instance = Instantiate(ozweir, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(ozweir, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 2)
+        if (randomNummer == 2)
         {
-            GameObject instance = Instantiate(odb, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(odb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 3)
+        if (randomNummer == 3)
         {
-            GameObject instance = Instantiate(odr, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(odr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 4)
+        if (randomNummer == 4)
         {
-            GameObject instance = Instantiate(ovb, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(ovb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 5)
+        if (randomNummer == 5)
         {
-            GameObject instance = Instantiate(ovr, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(ovr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 6)
+        if (randomNummer == 6)
         {
-            GameObject instance = Instantiate(ofb, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(ofb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 7)
+        if (randomNummer == 7)
         {
-            GameObject instance = Instantiate(ofr, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(ofr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 8)
+        if (randomNummer == 8)
         {
-            GameObject instance = Instantiate(ozweir, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(ozweir, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 9)
+        if (randomNummer == 9)
         {
-            GameObject instance = Instantiate(oar, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(oar, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 10)
+        if (randomNummer == 10)
         {
-            GameObject instance = Instantiate(osechsr, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(osechsr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 11)
+        if (randomNummer == 11)
         {
-            GameObject instance = Instantiate(osechsb, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(osechsb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 12)
+        if (randomNummer == 12)
         {
-            GameObject instance = Instantiate(osb, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(osb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 13)
+        if (randomNummer == 13)
         {
-            GameObject instance = Instantiate(osr, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(osr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 14)
+        if (randomNummer == 14)
         {
-            GameObject instance = Instantiate(oachtb, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(oachtb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 15)
+        if (randomNummer == 15)
         {
-            GameObject instance = Instantiate(oachtr, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(oachtr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 16)
+        if (randomNummer == 16)
         {
-            GameObject instance = Instantiate(onb, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(onb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 17)
+        if (randomNummer == 17)
         {
-            GameObject instance = Instantiate(onr, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(onr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 18)
+        if (randomNummer == 18)
         {
-            GameObject instance = Instantiate(ozb, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(ozb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 19)
+        if (randomNummer == 19)
         {
-            GameObject instance = Instantiate(ozr, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(ozr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 20)
+        if (randomNummer == 20)
         {
-            GameObject instance = Instantiate(ojb, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(ojb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 21)
+        if (randomNummer == 21)
         {
-            GameObject instance = Instantiate(ojr, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(ojr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 22)
+        if (randomNummer == 22)
         {
-            GameObject instance = Instantiate(oqb, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(oqb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 23)
+        if (randomNummer == 23)
         {
-            GameObject instance = Instantiate(oqr, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(oqr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 24)
+        if (randomNummer == 24)
         {
-            GameObject instance = Instantiate(okr, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(okr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 25)
+        if (randomNummer == 25)
         {
-            GameObject instance = Instantiate(okb, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(okb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
-        if (a == 26)
+        if (randomNummer == 26)
         {
-            GameObject instance = Instantiate(oab, vector, Quaternion.Euler(0f, 0f, 0f));
+            GameObject instance = Instantiate(oab, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
         }
     }
