@@ -8,7 +8,6 @@ public class ablagestapleskin : MonoBehaviour
     public bool a;
     public GameObject b;
     [SerializeField] private AudioClip clip;
-    GameObject Ablibk;
     // Update is called once per frame
     void Update()
     {

@@ -55,7 +55,7 @@ public class startScreenskipt : MonoBehaviour
         {
             // Euler(0, 0, 0) is the identity rotation, so the card ignores the placeholder's own
             // rotation.
-            GameObject instance = Instantiate(ozweib, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(ozweib, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
               // Destroy only takes effect at the end of the frame, so the return below is what
               // stops the remaining checks from running.
               Destroy(gameObject);
@@ -63,157 +63,157 @@ public class startScreenskipt : MonoBehaviour
         }
         if (randomNummer == 1)
         {
-            GameObject instance = Instantiate(ozweir, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(ozweir, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 2)
         {
-            GameObject instance = Instantiate(odb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(odb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 3)
         {
-            GameObject instance = Instantiate(odr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(odr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 4)
         {
-            GameObject instance = Instantiate(ovb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(ovb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 5)
         {
-            GameObject instance = Instantiate(ovr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(ovr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 6)
         {
-            GameObject instance = Instantiate(ofb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(ofb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 7)
         {
-            GameObject instance = Instantiate(ofr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(ofr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 8)
         {
-            GameObject instance = Instantiate(ozweir, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(ozweir, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 9)
         {
-            GameObject instance = Instantiate(oar, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(oar, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 10)
         {
-            GameObject instance = Instantiate(osechsr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(osechsr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 11)
         {
-            GameObject instance = Instantiate(osechsb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(osechsb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 12)
         {
-            GameObject instance = Instantiate(osb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(osb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 13)
         {
-            GameObject instance = Instantiate(osr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(osr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 14)
         {
-            GameObject instance = Instantiate(oachtb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(oachtb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 15)
         {
-            GameObject instance = Instantiate(oachtr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(oachtr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 16)
         {
-            GameObject instance = Instantiate(onb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(onb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 17)
         {
-            GameObject instance = Instantiate(onr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(onr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 18)
         {
-            GameObject instance = Instantiate(ozb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(ozb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 19)
         {
-            GameObject instance = Instantiate(ozr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(ozr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 20)
         {
-            GameObject instance = Instantiate(ojb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(ojb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 21)
         {
-            GameObject instance = Instantiate(ojr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(ojr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 22)
         {
-            GameObject instance = Instantiate(oqb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(oqb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 23)
         {
-            GameObject instance = Instantiate(oqr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(oqr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 24)
         {
-            GameObject instance = Instantiate(okr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(okr, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 25)
         {
-            GameObject instance = Instantiate(okb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(okb, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
             return;
         }
         if (randomNummer == 26)
         {
-            GameObject instance = Instantiate(oab, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
+            Instantiate(oab, spawnPunkt, Quaternion.Euler(0f, 0f, 0f));
             Destroy(gameObject);
         }
     }
